@@ -940,7 +940,7 @@ namespace csEZBuilderTest
 
         #region NeckClip
 
-        public class NeckClip : Object3D
+        public partial class NeckClip : Object3D
         {
             public NeckClip(System.Windows.Media.Brush brush) : base(brush)
             {

@@ -7,13 +7,9 @@ using System.Windows.Media.Media3D;
 using System.IO.Ports;
 using System.Runtime.InteropServices;
 using System.Windows.Interop;
-using ARC.Misc;
-using ARC.Config;
 using ARC.UCForms;
 using EZ_B;
 using ARC.Scripting;
-using ARC.Config.Sub;
-using ARC.Config.Sub.Reusable;
 using ARC.Scripting.Script;
 
 namespace csEZBuilderTest
@@ -157,16 +153,15 @@ namespace csEZBuilderTest
 
 
         /// <summary>
-        /// Handling of the real-time update CheckBox Click Event. This occurs when a user manually clicks 
-        /// the real-time update checkbox. 
+        /// Handling of the real-time update CheckBox CheckedChanged Event. This occurs when a user clicks 
+        /// the real-time update checkbox or $SIM_RealTimeUpdate changes it. 
         /// </summary>
         /// <param name="sender">Automatically Handled</param>
         /// <param name="e">Automatically Handled</param>
         private void cbRealTimeUpdate_Click(object sender, EventArgs e)
         {
-            // This toggles rather than follows the checkbox, so the button stays the inverse of
-            // real-time update only if its starting state already matched.
-            btSetServos.Enabled = !btSetServos.Enabled;
+            // Set All Servos is enabled exactly while real-time update is off.
+            btSetServos.Enabled = !cbRealTimeUpdate.Checked;
             VariableManager.SetVariable("$SIM_RealTimeUpdate", cbRealTimeUpdate.Checked);
         }
 
@@ -238,10 +233,9 @@ namespace csEZBuilderTest
             _executor.StartScriptASync(sd);
         }
 
-        private void tbActionName_KeyPress(object sender, KeyPressEventArgs e)
+        private void tbActionName_KeyPress(object sender, EventArgs e)
         {
-            // KeyPress fires before the typed character is added, so this test sees the text as it
-            // was before the key.
+            // Hooked to TextChanged, so this test sees the name as it stands.
             if (tbActionName.Text.Trim(' ').Length > 0)
             {
                 btSaveFrame.Enabled = true;

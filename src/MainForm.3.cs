@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Windows.Controls;
 using ARC.UCForms.UC;
 using ARC;
-using ARC.UCControls.UU3DControl;
 using EZ_B;
 
 namespace csEZBuilderTest

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using ARC.Json;
 using ARC.UCForms;
 using EZ_B;
 

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using UCMasterSpace.Spaces;
 using EZ_B;
-using ARC.Tools;
-using UCMasterSpace.Gadgets;
 using System.Windows.Forms.Integration;
 using System.Windows.Media.Media3D;
 using System.Windows.Media;

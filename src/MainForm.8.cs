@@ -60,6 +60,11 @@ namespace csEZBuilderTest
             public ScaleTransform3D WorldScaling = new ScaleTransform3D();
             public TranslateTransform3D WorldTranslation = new TranslateTransform3D();
 
+            /// <summary>
+            /// A group of parts: no geometry and so no brush, but the same chain of transforms.
+            /// </summary>
+            public Object3D() : this(null) { }
+
             public Object3D(System.Windows.Media.Brush brush)
             {
                 // Create the diffuse and specular materials

@@ -10,7 +10,6 @@ namespace csEZBuilderTest
     using System.Timers;
     using System.Drawing;
     using ARC;
-    using ARC.Imaging;
     using ARC.UCForms;
     using ARC.Scripting;
     using EZ_B;
@@ -451,9 +450,7 @@ namespace csEZBuilderTest
                     break;
             }
 
-            // A negative selectedServo passes this count check and would index the list below
-            // zero, so this code relies on being called only with a real servo number.
-            if (selectedServo < tbServoList.Count && tbServoList[selectedServo] != null)
+            if (selectedServo >= 0 && selectedServo < tbServoList.Count && tbServoList[selectedServo] != null)
             {
                 tbServoList[selectedServo].SelectionStart = 0;
                 tbServoList[selectedServo].SelectionLength = tbServoList[selectedServo].Text.Length;

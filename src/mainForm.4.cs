@@ -4,9 +4,6 @@ using System.Windows.Media.Media3D;
 using System.Windows.Forms.Integration;
 using System.Windows.Controls;
 using ARC.UCForms;
-using ARC.Utilities;
-using ARC.UCBot;
-using ARC.UCCommands;
 using EZ_B;
 using csEZBuilderTest;
 
