@@ -534,7 +534,7 @@ namespace csEZBuilderTest
             {
                 viewport.Children.Add(floor);
             }
-            else if (viewport.Children.Contains(floor))
+            else if (!cbShowFloor.Checked && viewport.Children.Contains(floor))
             {
                 viewport.Children.Remove(floor);
             }

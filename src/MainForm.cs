@@ -194,6 +194,13 @@ namespace csEZBuilderTest
             //Dont do anything if the form is closing
             if (IsClosing)
                 return;
+            // The event comes on the controller's thread; the controls and the model belong to the
+            // UI thread, so the whole event is handled there.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => Servo_OnServoMoveDetailed2(ezb, servos, servosAfterFineTuned)));
+                return;
+            }
             // Script variables are read before the real-time check so world, model, zoom, floor
             // and offset settings still apply while live servo mirroring is off.
             GetVariables();
