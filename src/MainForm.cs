@@ -241,7 +241,10 @@ namespace csEZBuilderTest
                 }
             }
             if (updated)
-                this.Invoke(new Action(() => { SetHandServos(); SetTitle(); }));
+            {
+                SetHandServos();
+                SetTitle();
+            }
         }
 
         /// <summary>
