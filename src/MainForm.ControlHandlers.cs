@@ -158,7 +158,7 @@ namespace csEZBuilderTest
         /// </summary>
         /// <param name="sender">Automatically Handled</param>
         /// <param name="e">Automatically Handled</param>
-        private void cbRealTimeUpdate_Click(object sender, EventArgs e)
+        private void cbRealTimeUpdate_CheckedChanged(object sender, EventArgs e)
         {
             // Set All Servos is enabled exactly while real-time update is off.
             btSetServos.Enabled = !cbRealTimeUpdate.Checked;
@@ -233,9 +233,8 @@ namespace csEZBuilderTest
             _executor.StartScriptASync(sd);
         }
 
-        private void tbActionName_KeyPress(object sender, EventArgs e)
+        private void tbActionName_TextChanged(object sender, EventArgs e)
         {
-            // Hooked to TextChanged, so this test sees the name as it stands.
             if (tbActionName.Text.Trim(' ').Length > 0)
             {
                 btSaveFrame.Enabled = true;

@@ -91,8 +91,8 @@ namespace csEZBuilderTest
             foreach (RadioButton rb in new[] { rbRotateX, rbRotateY, rbRotateZ, rbRotateAvJD, rbMoveAvJD, rbRotateWorld, rbZoom })
                 rb.CheckedChanged += radioButton_CheckChanged;
             btSetServos.Click += btSetServos_Click;
-            cbRealTimeUpdate.CheckedChanged += cbRealTimeUpdate_Click;
-            tbActionName.TextChanged += tbActionName_KeyPress;
+            cbRealTimeUpdate.CheckedChanged += cbRealTimeUpdate_CheckedChanged;
+            tbActionName.TextChanged += tbActionName_TextChanged;
             btSaveFrame.Click += btSaveFrame_Click;
             cbShowFloor.CheckedChanged += cbShowFloor_CheckedChanged;
             FormClosing += MainForm_FormClosing;
