@@ -19,8 +19,7 @@ namespace csEZBuilderTest
             /// </summary>
             public ServoClip(Brush brush) : base(brush)
             {
-                // The cast is needed because MServoClip's return type is not Geometry3D.
-                Model.Geometry = (Geometry3D)MServoClip();
+                Model.Geometry = MServoClip();
             }
         }
     }

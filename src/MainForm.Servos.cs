@@ -38,12 +38,11 @@ namespace csEZBuilderTest
                 tb.Text = servos[port].ToString();
             }
 
-            AvatarJD jd = avatarJD;
-            Joint(0, tbHead, jd.ezNeck.ezHeadWithEyes, jd.ezNeck.ezHeadWithEyes.Head);
-            Joint(1, tbNeck, jd.ezNeck, jd.ezNeckServo.ezServo, jd.ezNeckServo.ezServoHolder, jd.ezNeck.ezNeckWithClip);
+            Joint(0, tbHead, avatarJD.ezNeck.ezHeadWithEyes, avatarJD.ezNeck.ezHeadWithEyes.Head);
+            Joint(1, tbNeck, avatarJD.ezNeck, avatarJD.ezNeckServo.ezServo, avatarJD.ezNeckServo.ezServoHolder, avatarJD.ezNeck.ezNeckWithClip);
 
             // Right side first, then left: shoulder, upper arm, lower arm, hand.
-            ezShoulder[] arms = { jd.RightArm, jd.LeftArm };
+            ezShoulder[] arms = { avatarJD.RightArm, avatarJD.LeftArm };
             int[][] armPorts = { new[] { 2, 7, 8, 9 }, new[] { 3, 4, 5, 6 } };
             TextBox[][] armBoxes = { new[] { tbRightShoulder, tbRightUpperArm, tbRightLowerArm, tbRightHand }, new[] { tbLeftShoulder, tbLeftUpperArm, tbLeftLowerArm, tbLeftHand } };
             for (int s = 0; s < 2; s++)
@@ -58,9 +57,9 @@ namespace csEZBuilderTest
             }
 
             // Right side first, then left: upper leg with its clip on the body, lower leg, foot.
-            EzLeg[] legs = { jd.RightLeg, jd.LeftLeg };
-            ServoClip[] legClips = { jd.RightLegClip, jd.LeftLegClip };
-            Object3D[] feet = { jd.ezRightFoot, jd.ezLeftFoot };
+            EzLeg[] legs = { avatarJD.RightLeg, avatarJD.LeftLeg };
+            ServoClip[] legClips = { avatarJD.RightLegClip, avatarJD.LeftLegClip };
+            Object3D[] feet = { avatarJD.ezRightFoot, avatarJD.ezLeftFoot };
             int[][] legPorts = { new[] { 16, 17, 18 }, new[] { 12, 13, 14 } };
             TextBox[][] legBoxes = { new[] { tbRightUpperLeg, tbRightLowerLeg, tbRightFoot }, new[] { tbLeftUpperLeg, tbLeftLowerLeg, tbLeftFoot } };
             for (int s = 0; s < 2; s++)
