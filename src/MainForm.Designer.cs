@@ -526,7 +526,7 @@ namespace csEZBuilderTest
             this.tbRotateZ.Location = new System.Drawing.Point(797, 373);
             this.tbRotateZ.Name = "tbRotateZ";
             this.tbRotateZ.Size = new System.Drawing.Size(36, 20);
-            this.tbRotateZ.TabIndex = LIST_SIZE;
+            this.tbRotateZ.TabIndex = 24;
             // ucHelpRotateAxis
             this.ucHelpRotateAxis.BackColor = System.Drawing.Color.Transparent;
             this.ucHelpRotateAxis.Location = new System.Drawing.Point(836, 351);
