@@ -304,78 +304,78 @@ namespace csEZBuilderTest
         
         public void GetVariables()
         {
-            double var;
+            double value;
 
             // Each setting is skipped while its text box has focus so a value being typed is not
             // overwritten; it is also applied only when the variable's text differs from the box,
             // so an unchanged value does no work on each servo event.
-            if (!tbRotateWorldX.Focused && double.TryParse(VariableManager.GetVariable("$SIM_World_RotationX").ToString(), out var) && var.ToString() != tbRotateWorldX.Text)
+            if (!tbRotateWorldX.Focused && double.TryParse(VariableManager.GetVariable("$SIM_World_RotationX").ToString(), out value) && value.ToString() != tbRotateWorldX.Text)
             {
-                RotateWorldAroundX(var);
-                tbRotateWorldX.Text = var.ToString();
+                RotateWorldAroundX(value);
+                tbRotateWorldX.Text = value.ToString();
             }
 
-            if (!tbRotateWorldY.Focused && double.TryParse(VariableManager.GetVariable("$SIM_World_RotationY").ToString(), out var) && var.ToString() != tbRotateWorldY.Text)
+            if (!tbRotateWorldY.Focused && double.TryParse(VariableManager.GetVariable("$SIM_World_RotationY").ToString(), out value) && value.ToString() != tbRotateWorldY.Text)
             {
-                RotateWorldAroundY(var);
-                tbRotateWorldY.Text = var.ToString();
+                RotateWorldAroundY(value);
+                tbRotateWorldY.Text = value.ToString();
             }
 
-            if (!tbRotateWorldZ.Focused && double.TryParse(VariableManager.GetVariable("$SIM_World_RotationZ").ToString(), out var) && var.ToString() != tbRotateWorldZ.Text)
+            if (!tbRotateWorldZ.Focused && double.TryParse(VariableManager.GetVariable("$SIM_World_RotationZ").ToString(), out value) && value.ToString() != tbRotateWorldZ.Text)
             {
-                RotateWorldAroundZ(var);
-                tbRotateWorldZ.Text = var.ToString();
+                RotateWorldAroundZ(value);
+                tbRotateWorldZ.Text = value.ToString();
             }
 
 
-            if (!tbRotateX.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_RotationX").ToString(), out var) && var.ToString() != tbRotateX.Text)
+            if (!tbRotateX.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_RotationX").ToString(), out value) && value.ToString() != tbRotateX.Text)
             {
-                avatarJD.Rotation.Angle = var;
-                tbRotateX.Text = var.ToString();
+                avatarJD.Rotation.Angle = value;
+                tbRotateX.Text = value.ToString();
             }
 
-            if (!tbRotateY.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_RotationY").ToString(), out var) && var.ToString() != tbRotateY.Text)
+            if (!tbRotateY.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_RotationY").ToString(), out value) && value.ToString() != tbRotateY.Text)
             {
-                avatarJD.PlacementRotation1.Angle = var;
-                tbRotateY.Text = var.ToString();
+                avatarJD.PlacementRotation1.Angle = value;
+                tbRotateY.Text = value.ToString();
             }
 
-            if (!tbRotateZ.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_RotationZ").ToString(), out var) && var.ToString() != tbRotateZ.Text)
+            if (!tbRotateZ.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_RotationZ").ToString(), out value) && value.ToString() != tbRotateZ.Text)
             {
-                avatarJD.PlacementRotation2.Angle = var;
-                tbRotateZ.Text = var.ToString();
+                avatarJD.PlacementRotation2.Angle = value;
+                tbRotateZ.Text = value.ToString();
             }
 
-            if (!tbMoveX.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_PositionX").ToString(), out var) && var.ToString() != tbMoveX.Text)
+            if (!tbMoveX.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_PositionX").ToString(), out value) && value.ToString() != tbMoveX.Text)
             {
-                avatarJD.Translation.OffsetX = var;
-                tbMoveX.Text = var.ToString();
+                avatarJD.Translation.OffsetX = value;
+                tbMoveX.Text = value.ToString();
             }
 
-            if (!tbMoveY.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_PositionY").ToString(), out var) && var.ToString() != tbMoveY.Text)
+            if (!tbMoveY.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_PositionY").ToString(), out value) && value.ToString() != tbMoveY.Text)
             {
-                avatarJD.Translation.OffsetY = var;
-                tbMoveY.Text = var.ToString();
+                avatarJD.Translation.OffsetY = value;
+                tbMoveY.Text = value.ToString();
             }
 
-            if (!tbMoveZ.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_PositionZ").ToString(), out var) && var.ToString() != tbMoveZ.Text)
+            if (!tbMoveZ.Focused && double.TryParse(VariableManager.GetVariable("$SIM_AvJD_PositionZ").ToString(), out value) && value.ToString() != tbMoveZ.Text)
             {
-                avatarJD.Translation.OffsetZ = var;
-                tbMoveZ.Text = var.ToString();
+                avatarJD.Translation.OffsetZ = value;
+                tbMoveZ.Text = value.ToString();
             }
 
-            if (!tbZoom.Focused && double.TryParse(VariableManager.GetVariable("$SIM_Zoom").ToString(), out var) && var.ToString() != tbZoom.Text)
+            if (!tbZoom.Focused && double.TryParse(VariableManager.GetVariable("$SIM_Zoom").ToString(), out value) && value.ToString() != tbZoom.Text)
             {
-                Zoom(var);
-                tbZoom.Text = var.ToString();
+                Zoom(value);
+                tbZoom.Text = value.ToString();
             }
 
             // The floor is added or removed only when the variable and the checkbox disagree, and
             // Contains guards against adding the floor twice or removing it when absent; any
             // nonzero value counts as shown.
-            if(!cbShowFloor.Focused && double.TryParse(VariableManager.GetVariable("$SIM_ShowFloor").ToString(), out var) )
+            if(!cbShowFloor.Focused && double.TryParse(VariableManager.GetVariable("$SIM_ShowFloor").ToString(), out value) )
             {
-                if (var != 0 && !cbShowFloor.Checked)
+                if (value != 0 && !cbShowFloor.Checked)
                 {
                     cbShowFloor.Checked = true;
                     if(!viewport.Children.Contains(floor))
@@ -383,7 +383,7 @@ namespace csEZBuilderTest
                         viewport.Children.Add(floor);
                     }
                 }
-                else if (var == 0 && cbShowFloor.Checked)
+                else if (value == 0 && cbShowFloor.Checked)
                 {
                     cbShowFloor.Checked = false;
                     if(viewport.Children.Contains(floor))
@@ -393,13 +393,13 @@ namespace csEZBuilderTest
                 }
             }
 
-            if (!cbRealTimeUpdate.Focused && double.TryParse(VariableManager.GetVariable("$SIM_RealTimeUpdate").ToString(), out var))
+            if (!cbRealTimeUpdate.Focused && double.TryParse(VariableManager.GetVariable("$SIM_RealTimeUpdate").ToString(), out value))
             {
-                if (var != 0 && !cbRealTimeUpdate.Checked)
+                if (value != 0 && !cbRealTimeUpdate.Checked)
                 {
                     cbRealTimeUpdate.Checked = true;
                 }
-                else if (var == 0 && cbRealTimeUpdate.Checked)
+                else if (value == 0 && cbRealTimeUpdate.Checked)
                 {
                     cbRealTimeUpdate.Checked = false;
                 }
@@ -408,26 +408,26 @@ namespace csEZBuilderTest
             // Offsets are stored as int, so a fractional value like 2.7 becomes 2 while the text
             // box shows 2.7; because the comparison uses the double, such a value stays unequal
             // and is reapplied on every event.
-            if (!tbLeftFootLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_LeftFootLoadOffset").ToString(), out var) && var != LeftFootLoadOffset)
+            if (!tbLeftFootLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_LeftFootLoadOffset").ToString(), out value) && value != LeftFootLoadOffset)
             {
-                LeftFootLoadOffset = (int)var;
-                tbLeftFootLoadOffset.Text = var.ToString();
+                LeftFootLoadOffset = (int)value;
+                tbLeftFootLoadOffset.Text = value.ToString();
             }
 
-            if (!tbRightFootLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_RightFootLoadOffset").ToString(), out var) && var != RightFootLoadOffset)
+            if (!tbRightFootLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_RightFootLoadOffset").ToString(), out value) && value != RightFootLoadOffset)
             {
-                RightFootLoadOffset = (int)var;
-                tbRightFootLoadOffset.Text = var.ToString();
+                RightFootLoadOffset = (int)value;
+                tbRightFootLoadOffset.Text = value.ToString();
             }
-            if (!tbRightUpperLegLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_RightUpperLegLoadOffset").ToString(), out var) && var != RightUpperLegLoadOffset)
+            if (!tbRightUpperLegLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_RightUpperLegLoadOffset").ToString(), out value) && value != RightUpperLegLoadOffset)
             {
-                RightUpperLegLoadOffset = (int)var;
-                tbRightUpperLegLoadOffset.Text = var.ToString();
+                RightUpperLegLoadOffset = (int)value;
+                tbRightUpperLegLoadOffset.Text = value.ToString();
             }
-            if (!tbLeftUpperLegLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_LeftUpperLegLoadOffset").ToString(), out var) && var != LeftUpperLegLoadOffset)
+            if (!tbLeftUpperLegLoadOffset.Focused && double.TryParse(VariableManager.GetVariable("$SIM_LeftUpperLegLoadOffset").ToString(), out value) && value != LeftUpperLegLoadOffset)
             {
-                LeftUpperLegLoadOffset = (int)var;
-                tbLeftUpperLegLoadOffset.Text = var.ToString();
+                LeftUpperLegLoadOffset = (int)value;
+                tbLeftUpperLegLoadOffset.Text = value.ToString();
             }
         }
 
