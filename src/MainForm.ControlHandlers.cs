@@ -89,7 +89,7 @@ namespace csEZBuilderTest
                 }
                 e.Handled = true;
             }
-            else if (e.KeyChar == '\r' || e.KeyChar == '\r')
+            else if (e.KeyChar == '\r')
             {
                 e.Handled=true;
                 // Enter validates at once so the servo moves without the box having to lose focus.
@@ -354,15 +354,12 @@ namespace csEZBuilderTest
 
                 // A '.' is let through to the box so decimals can be typed; every other non-digit
                 // is swallowed after any +/- or sign change is applied.
-                if (e.KeyChar == '.')
-                {
-                }
-                else
+                if (e.KeyChar != '.')
                 {
                     e.Handled = true;
                 }
             }
-            else if (e.KeyChar == '\r' || e.KeyChar == '\r')
+            else if (e.KeyChar == '\r')
             {
                 e.Handled = true;
                 tbRotate_Validated(sender, e);
